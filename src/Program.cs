@@ -13,7 +13,7 @@ namespace OrderForm
 		{
 			Application.EnableVisualStyles();
 			Application.SetCompatibleTextRenderingDefault(false);
-			Application.Run(new SecondForm());
+			Application.Run(new FirstForm());
 		}
 	}
 }

@@ -1,0 +1,66 @@
+using System;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+using static OrderForm.Tests.SecondFormTests;
+
+namespace OrderForm.Tests
+{
+	public class FirstFormTests
+	{
+		static SecondForm Order(string time)
+		{
+			FirstForm first = new FirstForm();
+			Field<TextBox>(first, "textName").Text = "Amy";
+			Field<TextBox>(first, "textPhone").Text = "0912345678";
+			Field<TextBox>(first, "textAddress").Text = "Taipei";
+			PinTime(time);
+			Click(Field<Button>(first, "buttonOrder"));
+			Assert.False(first.Visible);
+			return Application.OpenForms.OfType<SecondForm>().Last();
+		}
+
+		[Fact]
+		public void TheStartOpensFirstFormAndClosingItEndsTheProgram()
+		{
+			Thread main = new Thread(() => typeof(FirstForm).Assembly.EntryPoint.Invoke(null, null));
+			main.IsBackground = true;
+			main.Start();
+			FirstForm first = null;
+			for (int i = 0; i < 100 && first == null; i++) {
+				Thread.Sleep(100);
+				first = Application.OpenForms.OfType<FirstForm>().FirstOrDefault(f => f.Visible);
+			}
+			Assert.NotNull(first);
+			first.Invoke(new Action(first.Close));
+			Assert.True(main.Join(10000));
+		}
+
+		[Fact]
+		public void TheButtonHandsTheDetailsToSecondForm()
+		{
+			SecondForm form = Order("12:30:00");
+			Assert.True(form.Visible);
+			Assert.Equal("歡迎, Amy!", Field<Label>(form, "welcomeLabel").Text);
+			Assert.Equal("您的電話: 0912345678", Field<Label>(form, "displayPhone").Text);
+			Assert.Equal("您的地址: Taipei", Field<Label>(form, "displayAdd").Text);
+			DataGridViewRow row = Field<DataGridView>(form, "dataGridView1").Rows[0];
+			Assert.Equal(new object[] { "Amy", "--", "--", "12:30:00 PM", "--", "--" }, row.Cells.Cast<DataGridViewCell>().Select(c => c.Value));
+		}
+
+		[Fact]
+		public void TheListsThatCanBeTickedAreThosePricedNow()
+		{
+			SecondForm breakfast = Order("08:00:00");
+			Assert.Equal(new[] { true, false, true, true, false, true }, Enabled(breakfast));
+			SecondForm lunch = Order("12:30:00");
+			Assert.Equal(new[] { false, true, false, false, true, true }, Enabled(lunch));
+		}
+
+		static bool[] Enabled(SecondForm form)
+		{
+			return new[] { form.checkedListBox1, form.checkedListBox2, form.checkedListBox3, form.checkedListBox4, form.checkedListBox5, form.checkedListBox6 }.Select(l => l.Enabled).ToArray();
+		}
+	}
+}
