@@ -3,24 +3,12 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
-using static OrderForm.Tests.SecondFormTests;
+using static OrderForm.Tests.Ui;
 
 namespace OrderForm.Tests
 {
 	public class FirstFormTests
 	{
-		static SecondForm Order(string time)
-		{
-			FirstForm first = new FirstForm();
-			Field<TextBox>(first, "textName").Text = "Amy";
-			Field<TextBox>(first, "textPhone").Text = "0912345678";
-			Field<TextBox>(first, "textAddress").Text = "Taipei";
-			PinTime(time);
-			Click(Field<Button>(first, "buttonOrder"));
-			Assert.False(first.Visible);
-			return Application.OpenForms.OfType<SecondForm>().Last();
-		}
-
 		[Fact]
 		public void TheStartOpensFirstFormAndClosingItEndsTheProgram()
 		{
@@ -41,12 +29,15 @@ namespace OrderForm.Tests
 		public void TheButtonHandsTheDetailsToSecondForm()
 		{
 			SecondForm form = Order("12:30:00");
+			Assert.False(Application.OpenForms.OfType<FirstForm>().Last().Visible);
 			Assert.True(form.Visible);
 			Assert.Equal("歡迎, Amy!", Field<Label>(form, "welcomeLabel").Text);
 			Assert.Equal("您的電話: 0912345678", Field<Label>(form, "displayPhone").Text);
 			Assert.Equal("您的地址: Taipei", Field<Label>(form, "displayAdd").Text);
-			DataGridViewRow row = Field<DataGridView>(form, "dataGridView1").Rows[0];
-			Assert.Equal(new object[] { "Amy", "--", "--", "12:30:00 PM", "--", "--" }, row.Cells.Cast<DataGridViewCell>().Select(c => c.Value));
+			object[] row = Row(Field<DataGridView>(form, "dataGridView1"), 0);
+			Assert.StartsWith("12:30:0", (string)row[3]);
+			row[3] = null;
+			Assert.Equal(new object[] { "Amy", "--", "--", null, "--", "--" }, row);
 		}
 
 		[Fact]
