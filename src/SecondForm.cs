@@ -238,7 +238,7 @@ namespace OrderForm
 			{
 				for (int i = 0; i < checkedListBox2.CheckedItems.Count; i++)
 				{
-					string k = (string)checkedListBox2.GetItemText(checkedListBox2.CheckedItems[i]);
+					string k = checkedListBox2.GetItemText(checkedListBox2.CheckedItems[i]);
 					num = num + "," + k; 
 								
 					// The switch matches on the full display text, price suffix included. If a
@@ -332,7 +332,7 @@ namespace OrderForm
 			} else if (time > timeStart2 && time < timeEnd2) {
 				for (int i = 0; i < checkedListBox2.CheckedItems.Count; i++)
 				{
-					string k = (string)checkedListBox2.GetItemText(checkedListBox2.CheckedItems[i]);
+					string k = checkedListBox2.GetItemText(checkedListBox2.CheckedItems[i]);
 					num = num + "," + k; 
 								
 					switch (k) {
@@ -416,7 +416,7 @@ namespace OrderForm
 			{
 				for (int i = 0; i < checkedListBox3.CheckedItems.Count; i++)
 				{
-					string k = (string)checkedListBox3.GetItemText(checkedListBox3.CheckedItems[i]);
+					string k = checkedListBox3.GetItemText(checkedListBox3.CheckedItems[i]);
 					num = num + "," + k; 
 								
 					switch (k) {
@@ -512,7 +512,7 @@ namespace OrderForm
 			{
 				for (int i = 0; i < checkedListBox1.CheckedItems.Count; i++)
 				{
-					string k = (string)checkedListBox1.GetItemText(checkedListBox1.CheckedItems[i]);
+					string k = checkedListBox1.GetItemText(checkedListBox1.CheckedItems[i]);
 					num = num + "," + k; 
 								
 					switch (k) {
@@ -606,7 +606,7 @@ namespace OrderForm
 			{
 				for (int i = 0; i < checkedListBox4.CheckedItems.Count; i++)
 				{
-					string k = (string)checkedListBox4.GetItemText(checkedListBox4.CheckedItems[i]);
+					string k = checkedListBox4.GetItemText(checkedListBox4.CheckedItems[i]);
 					num = num + "," + k; 
 								
 					switch (k) {
@@ -695,7 +695,7 @@ namespace OrderForm
 			} else {
 				for (int i = 0; i < checkedListBox5.CheckedItems.Count; i++)
 				{
-					string k = (string)checkedListBox5.GetItemText(checkedListBox5.CheckedItems[i]);
+					string k = checkedListBox5.GetItemText(checkedListBox5.CheckedItems[i]);
 					num = num + "," + k; 
 								
 					switch (k) {
@@ -778,7 +778,7 @@ namespace OrderForm
 			//Side Dish
 		for (int i = 0; i < checkedListBox6.CheckedItems.Count; i++)
 			{
-				string k = (string)checkedListBox6.GetItemText(checkedListBox6.CheckedItems[i]);
+				string k = checkedListBox6.GetItemText(checkedListBox6.CheckedItems[i]);
 				num = num + "," + k; 
 							
 				switch (k) {
