@@ -187,7 +187,6 @@ namespace OrderForm
 		/// </summary>
 		private void buttonNext2_Click(object sender, EventArgs e)
 		{
-			ThirdForm f3 = new ThirdForm();
 				checkedListBox1.Visible = false;
 				checkedListBox2.Visible = false;
 				checkedListBox3.Visible = false;
@@ -224,7 +223,6 @@ namespace OrderForm
 			TimeSpan timeStart3 = new TimeSpan(04,00,00);
 			TimeSpan timeEnd3 = new TimeSpan(10,30,00);
 			
-			string num = "";
 			// cost is static and shared, so it is reset here on every click. Without the reset, a
 			// second click would add its total onto the first.
 			cost=0;
@@ -239,7 +237,6 @@ namespace OrderForm
 				for (int i = 0; i < checkedListBox2.CheckedItems.Count; i++)
 				{
 					string k = checkedListBox2.GetItemText(checkedListBox2.CheckedItems[i]);
-					num = num + "," + k; 
 								
 					// The switch matches on the full display text, price suffix included. If a
 					// price in the designer's Items list changes, the case label and the two
@@ -333,7 +330,6 @@ namespace OrderForm
 				for (int i = 0; i < checkedListBox2.CheckedItems.Count; i++)
 				{
 					string k = checkedListBox2.GetItemText(checkedListBox2.CheckedItems[i]);
-					num = num + "," + k; 
 								
 					switch (k) {
 					case "大麥克餐99元":
@@ -417,7 +413,6 @@ namespace OrderForm
 				for (int i = 0; i < checkedListBox3.CheckedItems.Count; i++)
 				{
 					string k = checkedListBox3.GetItemText(checkedListBox3.CheckedItems[i]);
-					num = num + "," + k; 
 								
 					switch (k) {
 						case "大麥克餐129元":
@@ -513,7 +508,6 @@ namespace OrderForm
 				for (int i = 0; i < checkedListBox1.CheckedItems.Count; i++)
 				{
 					string k = checkedListBox1.GetItemText(checkedListBox1.CheckedItems[i]);
-					num = num + "," + k; 
 								
 					switch (k) {
 					case "滿福堡餐77元":
@@ -607,7 +601,6 @@ namespace OrderForm
 				for (int i = 0; i < checkedListBox4.CheckedItems.Count; i++)
 				{
 					string k = checkedListBox4.GetItemText(checkedListBox4.CheckedItems[i]);
-					num = num + "," + k; 
 								
 					switch (k) {
 					case "滿福堡42元":
@@ -696,7 +689,6 @@ namespace OrderForm
 				for (int i = 0; i < checkedListBox5.CheckedItems.Count; i++)
 				{
 					string k = checkedListBox5.GetItemText(checkedListBox5.CheckedItems[i]);
-					num = num + "," + k; 
 								
 					switch (k) {
 						case "大麥克79元":
@@ -779,7 +771,6 @@ namespace OrderForm
 		for (int i = 0; i < checkedListBox6.CheckedItems.Count; i++)
 			{
 				string k = checkedListBox6.GetItemText(checkedListBox6.CheckedItems[i]);
-				num = num + "," + k; 
 							
 				switch (k) {
 					// Each case label must match the list item text character for character,
