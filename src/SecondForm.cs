@@ -236,12 +236,12 @@ namespace OrderForm
 			{
 				for (int i = 0; i < checkedListBox2.CheckedItems.Count; i++)
 				{
-					string k = checkedListBox2.GetItemText(checkedListBox2.CheckedItems[i]);
+					string itemText = checkedListBox2.GetItemText(checkedListBox2.CheckedItems[i]);
 								
 					// The switch matches on the full display text, price suffix included. If a
 					// price in the designer's Items list changes, the case label and the two
 					// amounts below it must change with it.
-					switch (k) {
+					switch (itemText) {
 					case "大麥克餐99元":
 						cost += 99;
 						insertOrders = "大麥克餐";
@@ -329,9 +329,9 @@ namespace OrderForm
 			} else if (time > timeStart2 && time < timeEnd2) {
 				for (int i = 0; i < checkedListBox2.CheckedItems.Count; i++)
 				{
-					string k = checkedListBox2.GetItemText(checkedListBox2.CheckedItems[i]);
+					string itemText = checkedListBox2.GetItemText(checkedListBox2.CheckedItems[i]);
 								
-					switch (k) {
+					switch (itemText) {
 					case "大麥克餐99元":
 						cost += 99;
 						insertOrders = "大麥克餐";
@@ -412,9 +412,9 @@ namespace OrderForm
 			{
 				for (int i = 0; i < checkedListBox3.CheckedItems.Count; i++)
 				{
-					string k = checkedListBox3.GetItemText(checkedListBox3.CheckedItems[i]);
+					string itemText = checkedListBox3.GetItemText(checkedListBox3.CheckedItems[i]);
 								
-					switch (k) {
+					switch (itemText) {
 						case "大麥克餐129元":
 						cost += 129;
 						insertOrders = "大麥克餐";
@@ -507,9 +507,9 @@ namespace OrderForm
 			{
 				for (int i = 0; i < checkedListBox1.CheckedItems.Count; i++)
 				{
-					string k = checkedListBox1.GetItemText(checkedListBox1.CheckedItems[i]);
+					string itemText = checkedListBox1.GetItemText(checkedListBox1.CheckedItems[i]);
 								
-					switch (k) {
+					switch (itemText) {
 					case "滿福堡餐77元":
 							cost += 77;
 						insertOrders = "滿福堡餐";
@@ -600,9 +600,9 @@ namespace OrderForm
 			{
 				for (int i = 0; i < checkedListBox4.CheckedItems.Count; i++)
 				{
-					string k = checkedListBox4.GetItemText(checkedListBox4.CheckedItems[i]);
+					string itemText = checkedListBox4.GetItemText(checkedListBox4.CheckedItems[i]);
 								
-					switch (k) {
+					switch (itemText) {
 					case "滿福堡42元":
 							cost += 42;
 						insertOrders = "滿福堡";
@@ -688,9 +688,9 @@ namespace OrderForm
 			} else {
 				for (int i = 0; i < checkedListBox5.CheckedItems.Count; i++)
 				{
-					string k = checkedListBox5.GetItemText(checkedListBox5.CheckedItems[i]);
+					string itemText = checkedListBox5.GetItemText(checkedListBox5.CheckedItems[i]);
 								
-					switch (k) {
+					switch (itemText) {
 						case "大麥克79元":
 						cost += 79;
 						insertOrders = "大麥克";
@@ -770,9 +770,9 @@ namespace OrderForm
 			//Side Dish
 		for (int i = 0; i < checkedListBox6.CheckedItems.Count; i++)
 			{
-				string k = checkedListBox6.GetItemText(checkedListBox6.CheckedItems[i]);
+				string itemText = checkedListBox6.GetItemText(checkedListBox6.CheckedItems[i]);
 							
-				switch (k) {
+				switch (itemText) {
 					// Each case label must match the list item text character for character,
 					// including the tabs and runs of spaces copied from the designer's Items list.
 					// If a label and an item differ by even one whitespace character, that item
